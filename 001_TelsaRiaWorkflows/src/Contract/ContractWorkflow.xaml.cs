@@ -1,0 +1,10 @@
+using System.Activities;
+using TelsaRia.Core.Domain;
+using System.Activities.Statements;
+
+namespace TelsaRia.Workflows.Contract
+{
+    public partial class ContractWorkflow
+    {
+    }
+}

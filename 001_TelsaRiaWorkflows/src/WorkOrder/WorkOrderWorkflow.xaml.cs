@@ -1,0 +1,23 @@
+using TelsaRia.Core;
+using TelsaRia.Core.Work;
+using log4net;
+using System.Activities;
+using System.Diagnostics;
+
+namespace TelsaRia.Workflows.WorkOrder
+{
+    /// <summary>
+    /// Workflow activity for work orders; its body is defined in the accompanying XAML.
+    /// </summary>
+    public class WorkOrderWorkflow : Activity
+    {
+        /// <summary>
+        /// Input argument the host supplies when starting the work order workflow.
+        /// </summary>
+        public System.Activities.InArgument<TelsaRia.Core.Domain.WorkflowInput> WorkflowInput
+        {
+            get;
+            set;
+        }
+    }
+}
