@@ -3,7 +3,6 @@ namespace TelsaRia.Workflows.Inventory
     using System;
     using System.Activities;
     using System.Activities.Expressions;
-    using System.Activities.DurableInstancing;
     using System.Activities.Statements;
     using System.Activities.XamlIntegration;
     using System.CodeDom.Compiler;
