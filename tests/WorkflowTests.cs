@@ -1,10 +1,13 @@
 using System;
+using System.Activities;
 using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
+using TelsaRia.Workflows.Contract;
 using TelsaRia.Workflows.Inventory;
 using TelsaRia.Workflows.Property;
 using TelsaRia.Workflows.Purchasing;
+using TelsaRia.Workflows.WorkOrder;
 using Xunit;
 
 namespace TelsaRia.Workflows.Tests
@@ -64,6 +67,19 @@ namespace TelsaRia.Workflows.Tests
 
             Assert.True(run.Completed);
             Assert.DoesNotContain(run.Log, l => l.StartsWith("End "));
+        }
+
+        [Theory]
+        [InlineData(typeof(POWorkflow), "Approval")]
+        [InlineData(typeof(WorkOrderWorkflow), "Completion")]
+        [InlineData(typeof(ContractWorkflow), "Signing")]
+        public void WorkflowWithoutCompiledExpressionsEndsWithTheActionItsTaskWasGiven(Type workflowType, string task)
+        {
+            var run = new WorkflowRun((Activity)Activator.CreateInstance(workflowType), "Approve");
+
+            Assert.True(run.Completed);
+            Assert.Equal(new[] { task }, run.Tasks);
+            Assert.StartsWith("End Closed with action Approve,", run.Log.Last());
         }
     }
 }

@@ -9,6 +9,11 @@ namespace TelsaRia.Workflows.Purchasing
     /// </summary>
     public class POWorkflow : Activity
     {
+        public POWorkflow()
+        {
+            System.Activities.XamlIntegration.ActivityXamlServices.InitializeComponent(typeof(POWorkflow), this);
+        }
+
         /// <summary>
         /// Input data supplied when the workflow is started.
         /// </summary>

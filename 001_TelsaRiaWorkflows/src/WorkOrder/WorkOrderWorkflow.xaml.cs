@@ -2,6 +2,7 @@ using TelsaRia.Core;
 using TelsaRia.Core.Work;
 using log4net;
 using System.Activities;
+using System.Activities.XamlIntegration;
 using System.Diagnostics;
 
 namespace TelsaRia.Workflows.WorkOrder
@@ -11,6 +12,11 @@ namespace TelsaRia.Workflows.WorkOrder
     /// </summary>
     public class WorkOrderWorkflow : Activity
     {
+        public WorkOrderWorkflow()
+        {
+            ActivityXamlServices.InitializeComponent(typeof(WorkOrderWorkflow), this);
+        }
+
         /// <summary>
         /// Input argument the host supplies when starting the work order workflow.
         /// </summary>
