@@ -40,8 +40,6 @@ namespace System.Activities.XamlIntegration
         bool CanExecuteExpression(string expressionText, bool isReference, IList<LocationReference> locations, out int expressionId);
 
         object InvokeExpression(int expressionId, IList<LocationReference> locations, ActivityContext activityContext);
-
-        object InvokeExpression(int expressionId, IList<Location> locations);
     }
 
     /// <summary>
