@@ -12,6 +12,8 @@ namespace System.Activities.XamlIntegration
 {
     public static class ActivityXamlServices
     {
+        private static readonly XamlSchemaContext SchemaContext = new XamlSchemaContext();
+
         /// <summary>
         /// Loads the resource X.g.xaml embedded beside componentType into componentInstance.
         /// </summary>
@@ -24,11 +26,10 @@ namespace System.Activities.XamlIntegration
             {
                 throw new InvalidOperationException("Resource not found.");
             }
-            var schemaContext = new XamlSchemaContext();
             using (Stream stream = assembly.GetManifestResourceStream(resourceName))
             using (var xmlReader = XmlReader.Create(stream))
-            using (var reader = new XamlXmlReader(xmlReader, schemaContext, new XamlXmlReaderSettings { LocalAssembly = assembly, AllowProtectedMembersOnRoot = true }))
-            using (var writer = new XamlObjectWriter(schemaContext, new XamlObjectWriterSettings { RootObjectInstance = componentInstance }))
+            using (var reader = new XamlXmlReader(xmlReader, SchemaContext, new XamlXmlReaderSettings { LocalAssembly = assembly, AllowProtectedMembersOnRoot = true }))
+            using (var writer = new XamlObjectWriter(SchemaContext, new XamlObjectWriterSettings { RootObjectInstance = componentInstance }))
             {
                 XamlServices.Transform(reader, writer);
             }
