@@ -79,9 +79,9 @@ namespace TelsaRia.Workflows.Purchasing {
 				return;
 			}
 			this._contentLoaded = true;
-			bool isInitialized951 = false;
-			this.BeforeInitializeComponent(ref isInitialized951);
-			if (isInitialized951) {
+			bool isInitialized = false;
+			this.BeforeInitializeComponent(ref isInitialized);
+			if (isInitialized) {
 				return;
 			}
 			string resourceName = this.FindResource();
